@@ -1,0 +1,6 @@
+public enum GameMode {
+	BreakBomb,
+	HostageRescue,
+	CompetitiveMode,
+	LevelMode
+}

@@ -1,0 +1,4 @@
+using UnityEngine;
+public class HostageRescueModeManager : MonoBehaviour {
+	public static int curSelectLevel;
+}

@@ -1,0 +1,4 @@
+using UnityEngine;
+public class LevelModeManager : MonoBehaviour {
+	public static int curSelectLevel;
+}
