@@ -83,10 +83,11 @@ public class PauseTests {
 		GameR.gameManager.bWin=won;
 		PlayerRManager.player.blood=5;
 		int[] levels=Levels();
+		int current=Application.loadedLevel;
 		if(lowered>=0){
 			levels[lowered]--;
 		}
-		Assert.Contains("LoadLevel "+Application.loadedLevel, Run("RestartBtn"));
+		Assert.Contains("LoadLevel "+current, Run("RestartBtn"));
 		Assert.Equal(levels, Levels());
 		Assert.Equal(100, PlayerRManager.player.blood);
 	}
