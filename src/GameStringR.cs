@@ -37,7 +37,7 @@ public class GameStringR {
 	public static string TJResult = "1";
     public static string TJBestResult = "1:";
     public static string unlockMapSuccess = "Successfully Unlock $ Map";
-	public static string unlockAllMaps = "nlock All Maps";
+	public static string unlockAllMaps = "Unlock All Maps";
 	public static string getCoins = "Got $ Coins";
 	public static string unlockGunSuccess = "Successfully Unlock $ Weapon";
 	public static string invalidCode = "Invalid Exchange Code";

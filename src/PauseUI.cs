@@ -149,6 +149,7 @@ public class PauseUI : MonoBehaviour {
 
                 }
             }
+			Time.timeScale=1;
 			Application.LoadLevel(Application.loadedLevel);
 		 }
 		 

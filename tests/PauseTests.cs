@@ -87,7 +87,8 @@ public class PauseTests {
 		if(lowered>=0){
 			levels[lowered]--;
 		}
-		Assert.Contains("LoadLevel "+current, Run("RestartBtn"));
+		Assert.Contains("LoadLevel "+current, Run("pause", "RestartBtn"));
+		Assert.Equal(1, Time.timeScale);
 		Assert.Equal(levels, Levels());
 		Assert.Equal(100, PlayerRManager.player.blood);
 	}
