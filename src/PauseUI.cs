@@ -75,7 +75,7 @@ public class PauseUI : MonoBehaviour {
 		//最小值0.2        最大值2.2
 		GameR.sensitivityValue=(sensitivity.value+0.1f)*2f;
 		
-		sensitivityValue.text=""+GameR.sensitivityValue.ToString("0.00");
+		sensitivityValue.text=GameR.sensitivityValue.ToString("0.00");
 	}
 	
 	//平滑度改变
@@ -83,7 +83,7 @@ public class PauseUI : MonoBehaviour {
 	{
 		GameR.smoothSpeed = (smoothSpeedSlider.value+0.1f)*2f;
 		
-		smoothSpeedLabel.text = ""+GameR.smoothSpeed.ToString("0.00");
+		smoothSpeedLabel.text = GameR.smoothSpeed.ToString("0.00");
 	}
 	
 	//暂停界面响应
